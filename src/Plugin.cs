@@ -42,8 +42,7 @@ namespace MoreStuffsidk
 
             // Hare pelt appears twice, so this deck holds three cards: one wolf pelt and two hare
             // pelts.
-            List<CardInfo> NewCardS = new List<CardInfo> { CardLoader.GetCardByName("PeltWolf"), CardLoader.GetCardByName("PeltHare"), CardLoader.GetCardByName("PeltHare") };
-            NewDeck.cards = NewCardS;
+            NewDeck.cards = new List<CardInfo> { CardLoader.GetCardByName("PeltWolf"), CardLoader.GetCardByName("PeltHare"), CardLoader.GetCardByName("PeltHare") };
             StarterDeckManager.Add(GUID, NewDeck);
 
 
@@ -52,8 +51,7 @@ namespace MoreStuffsidk
             NewDeckG.iconSprite = TextureHelper.GetImageAsSprite("Rare_Deck_Icon.png", TextureHelper.SpriteType.StarterDeckIcon);
 
             // Same layout as the pelt deck, with the golden pelt in place of the wolf pelt.
-            List<CardInfo> NewCardSG = new List<CardInfo> { CardLoader.GetCardByName("PeltGolden"), CardLoader.GetCardByName("PeltHare"), CardLoader.GetCardByName("PeltHare") };
-            NewDeckG.cards = NewCardSG;
+            NewDeckG.cards = new List<CardInfo> { CardLoader.GetCardByName("PeltGolden"), CardLoader.GetCardByName("PeltHare"), CardLoader.GetCardByName("PeltHare") };
             // Both decks are added under the same GUID; they differ by title and icon.
             StarterDeckManager.Add(GUID, NewDeckG);
            
