@@ -32,7 +32,7 @@ namespace MoreStuffsidk
 
             // The portraits are set on the base game cards before the decks below fetch those
             // cards by name.
-            addPeltArtwork();
+            addWolfPeltArtwork();
             addHarePeltArtwork();
             addGoldPeltArtwork();
 
@@ -64,7 +64,7 @@ namespace MoreStuffsidk
             card.SetPixelPortrait("harepelt.png");
         }
 
-        public void addPeltArtwork()
+        public void addWolfPeltArtwork()
         {
             CardInfo card = CardManager.BaseGameCards.CardByName("PeltWolf");
             card.SetPixelPortrait("WolfPelt.png");
